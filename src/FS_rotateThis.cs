@@ -1,0 +1,23 @@
+using UnityEngine;
+
+[System.Serializable] 
+public partial class FS_rotateThis : MonoBehaviour {
+	
+	/// <summary>
+	/// Defaults spin ninety degrees per second about X in local space; rotationVector is filled
+	/// once here and never read by Update.
+	/// </summary>
+	public FS_rotateThis () {
+		rotationSpeedX = 90;
+		local = true;
+		rotationVector = new Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ);
+	}
+	
+	public virtual void Update () {
+		var a = true;
+		if (local == a) this.transform.Rotate(new Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * Time.deltaTime);
+		if (!local) this.transform.Rotate(new Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * Time.deltaTime, Space.World);
+	}
+	
+	public virtual void Main () {}
+}
