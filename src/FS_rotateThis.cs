@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable] 
 public partial class FS_rotateThis : MonoBehaviour {
+	public float rotationSpeedX, rotationSpeedY, rotationSpeedZ;
+	public bool local;
+	public Vector3 rotationVector;
 	
 	/// <summary>
 	/// Defaults spin ninety degrees per second about X in local space; rotationVector is filled

@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class ScrollUV : MonoBehaviour {
+	public float scrollSpeed_X, scrollSpeed_Y;
 
 	public ScrollUV () {
 		scrollSpeed_X = 0.5f;
