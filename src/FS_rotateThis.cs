@@ -17,8 +17,7 @@ public partial class FS_rotateThis : MonoBehaviour {
 	}
 	
 	public virtual void Update () {
-		var a = true;
-		if (local == a) this.transform.Rotate(new Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * Time.deltaTime);
+		if (local) this.transform.Rotate(new Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * Time.deltaTime);
 		if (!local) this.transform.Rotate(new Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * Time.deltaTime, Space.World);
 	}
 	
